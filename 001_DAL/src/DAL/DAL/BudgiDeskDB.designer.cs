@@ -789,5 +789,213 @@ namespace BudgiDesk.DAL
 			entity.Bill = null;
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PersonalBudget")]
+	public class PersonalBudget : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private string _UserID;
+		
+		private System.DateTime _DateOfBudget;
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="VarChar(50)")]
+		public string UserID
+		{
+			get
+			{
+				return this._UserID;
+			}
+			set
+			{
+				if ((this._UserID != value))
+				{
+					this.SendPropertyChanging();
+					this._UserID = value;
+					this.SendPropertyChanged("UserID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateOfBudget", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
+		public System.DateTime DateOfBudget
+		{
+			get
+			{
+				return this._DateOfBudget;
+			}
+			set
+			{
+				if ((this._DateOfBudget != value))
+				{
+					this.SendPropertyChanging();
+					this._DateOfBudget = value;
+					this.SendPropertyChanged("DateOfBudget");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UserAccount")]
+	public class UserAccount : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private string _ID;
+		
+		private EntitySet<Budget> _Budgets;
+		
+		private EntityRef<Amount> _Amount;
+		
+		private EntityRef<AmountSpent> _AmountSpent;
+		
+		public UserAccount()
+		{
+			this._Budgets = new EntitySet<Budget>(new Action<Budget>(this.attach_Budgets), new Action<Budget>(this.detach_Budgets));
+			this._Amount = default(EntityRef<Amount>);
+			this._AmountSpent = default(EntityRef<AmountSpent>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="VarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="UserAccount_Budget", Storage="_Budgets", ThisKey="ID", OtherKey="UserID")]
+		public EntitySet<Budget> Budgets
+		{
+			get
+			{
+				return this._Budgets;
+			}
+			set
+			{
+				this._Budgets.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="UserAccount_Amount", Storage="_Amount", ThisKey="ID", OtherKey="UserID", IsUnique=true, IsForeignKey=false)]
+		public Amount Amount
+		{
+			get
+			{
+				return this._Amount.Entity;
+			}
+			set
+			{
+				Amount previousValue = this._Amount.Entity;
+				if (((previousValue != value) 
+							|| (this._Amount.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Amount.Entity = null;
+						previousValue.UserAccount = null;
+					}
+					this._Amount.Entity = value;
+					if ((value != null))
+					{
+						value.UserAccount = this;
+					}
+					this.SendPropertyChanged("Amount");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="UserAccount_AmountSpent", Storage="_AmountSpent", ThisKey="ID", OtherKey="UserID", IsUnique=true, IsForeignKey=false)]
+		public AmountSpent AmountSpent
+		{
+			get
+			{
+				return this._AmountSpent.Entity;
+			}
+			set
+			{
+				AmountSpent previousValue = this._AmountSpent.Entity;
+				if (((previousValue != value) 
+							|| (this._AmountSpent.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._AmountSpent.Entity = null;
+						previousValue.UserAccount = null;
+					}
+					this._AmountSpent.Entity = value;
+					if ((value != null))
+					{
+						value.UserAccount = this;
+					}
+					this.SendPropertyChanged("AmountSpent");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Budgets(Budget entity)
+		{
+			this.SendPropertyChanging();
+			entity.UserAccount = this;
+		}
+		
+		private void detach_Budgets(Budget entity)
+		{
+			this.SendPropertyChanging();
+			entity.UserAccount = null;
+		}
+	}
 }
 #pragma warning restore 1591

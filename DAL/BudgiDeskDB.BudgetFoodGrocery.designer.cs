@@ -34,7 +34,7 @@ namespace BudgiDesk.DAL {
 		
 		private EntityRef<UserAccount> _UserAccount;
 		
-    public Budget() {
+		public Budget() {
 			this._Accessory = default(EntityRef<Accessory>);
 			this._Bill = default(EntityRef<Bill>);
 			this._Food = default(EntityRef<Food>);
@@ -454,8 +454,7 @@ namespace BudgiDesk.DAL {
 		
 		private EntitySet<Budget> _Budgets;
 
-	public Grocery()
-		{
+		public Grocery() {
 			this._Budgets = new EntitySet<Budget>(new Action<Budget>(this.attach_Budgets), new Action<Budget>(this.detach_Budgets));
 		}
 		
